@@ -13,6 +13,34 @@ namespace SyriVex
 
     public partial class ValbezaUSBDemoFrm : Form
     {
+        private bool[] atReg = new bool[19];
+        private string lastCom = "";
+        private bool readFlag;
+        private int muteKey;
+        private int unmuteKey;
+        private char[] leftLedCol = new char[] { '0', '0', '0' };
+        private char[] centerLedCol = new char[] { '0', '0', '0' };
+        private char[] rightLedCol = new char[] { '0', '0', '0' };
+        private byte outby;
+        private byte outReportID;
+        private string strSerialNr = "";
+        private string strTyp = "";
+        private string strDeviceName = "";
+        private bool isPlugged;
+        private HidDevice device;
+        private HidDevice deviceKeyboardInp;
+        private string Connector;
+        private string Connector2;
+        private string path;
+
+        [System.Runtime.InteropServices.DllImport("winmm.dll")]
+        private static extern int mciSendString(string command, StringBuilder buffer, int bufferSize, IntPtr hwndCallback);
+
+        public ValbezaUSBDemoFrm()
+        {
+            this.InitializeComponent();
+        }
+
         private void SetAllActive()
         {
             this.TBStatus.Text = "connected";
@@ -183,6 +211,108 @@ namespace SyriVex
             this.SetAllInactive();
         }
 
+        private void SetAllInactive()
+        {
+            if ((device != null) && device.IsOpen)
+            {
+                device.CloseDevice();
+            }
+            if ((deviceKeyboardInp != null) && deviceKeyboardInp.IsOpen)
+            {
+                deviceKeyboardInp.CloseDevice();
+            }
+            this.isPlugged = false;
+            this.TBStatus.Text = "disconnected";
+            this.buttonOpenHID.Enabled = true;
+            this.buttonCloseHID.Enabled = false;
+            this.buttonSwitchVCP.Enabled = false;
+            this.comboBoxDevice.Enabled = true;
+            this.GBLed.Enabled = false;
+            this.PBLedLeftOn.Visible = false;
+            this.PBLedLeftDeactivated.Visible = true;
+            this.PBLedLeftOff.Visible = false;
+            this.PBLedCenterOn.Visible = false;
+            this.PBLedCenterDeactivated.Visible = true;
+            this.PBLedCenterOff.Visible = false;
+            this.PBLedRightOn.Visible = false;
+            this.PBLedRightDeactivated.Visible = true;
+            this.PBLedRightOff.Visible = false;
+            this.PBButtonLeftDeactivated.Visible = true;
+            this.PBButtonCenterDeactivated.Visible = true;
+            this.PBButtonRightDeactivated.Visible = true;
+            this.PBButtonLeftPressed.Visible = false;
+            this.PBButtonCenterPressed.Visible = false;
+            this.PBButtonRightPressed.Visible = false;
+            this.PBButtonLeftnotPressed.Visible = false;
+            this.PBButtonCenternotPressed.Visible = false;
+            this.PBButtonRightnotPressed.Visible = false;
+            this.PBHeadsetActive.Visible = false;
+            this.PBHeadsetDeactivated.Visible = true;
+            this.PBExtPTTPressed.Visible = false;
+            this.PBExtPTTDeactivated.Visible = true;
+            this.imgHookInactive.Visible = true;
+            this.imgHookOnHook.Visible = false;
+            this.imgHookOffHook.Visible = false;
+            this.imgPTTInactive.Visible = true;
+            this.imgPTTReleased.Visible = false;
+            this.imgPTTPressed.Visible = false;
+            this.PBSpeakerInactive.Visible = true;
+            this.PBSpeakerMute.Visible = false;
+            this.PBSpeakerUnmute.Visible = false;
+            this.PBMicInactive.Visible = true;
+            this.PBMicMute.Visible = false;
+            this.PBMicUnmute.Visible = false;
+            this.PBHeadsetMicInactive.Visible = true;
+            this.RBDeskMic.Enabled = false;
+            this.RBHeadsetMic.Enabled = false;
+            this.radioButtonKeyCode.Enabled = false;
+            this.radioButtonKeyData.Enabled = false;
+            this.radioButtonKeyValue.Enabled = false;
+        }
+
+        private void valbezaHidSetOutputReport(byte outData)
+        {
+            if (device != null)
+            {
+                device.Write(new byte[] { this.outReportID, outData });
+            }
+        }
+
+        private void getInputT(HidReport report)
+        {
+            HidDevice current = this.radioButtonKeyboardDemo.Checked ? deviceKeyboardInp : device;
+            base.BeginInvoke((MethodInvoker)(() => this.setInputreport(report)));
+            if (current.IsOpen)
+            {
+                current.ReadReport(new ReadReportCallback(this.getInputT));
+            }
+        }
+
+        private void setInputreport(HidReport report)
+        {
+            byte inby = report.Data[1];
+            if ((this.strTyp == "2") || (this.strTyp == "c"))
+            {
+                this.PBButtonLeftPressed.Visible = (inby & 1) == 1;
+                this.PBButtonLeftnotPressed.Visible = (inby & 1) == 0;
+                this.PBButtonRightPressed.Visible = (inby & 4) == 4;
+                this.PBButtonRightnotPressed.Visible = (inby & 4) == 0;
+            }
+            this.PBButtonCenterPressed.Visible = (inby & 2) == 2;
+            this.PBButtonCenternotPressed.Visible = (inby & 2) == 0;
+            this.PBHeadsetActive.Visible = (inby & 8) == 8;
+            this.PBHeadsetDeactivated.Visible = (inby & 8) == 0;
+            this.PBExtPTTPressed.Visible = (inby & 0x10) == 0x10;
+            this.PBExtPTTDeactivated.Visible = (inby & 0x10) == 0;
+            if (this.strTyp == "4")
+            {
+                this.imgHookOffHook.Visible = (inby & 0x20) == 0x20;
+                this.imgHookOnHook.Visible = (inby & 0x20) == 0;
+                this.imgPTTPressed.Visible = (inby & 0x40) == 0x40;
+                this.imgPTTReleased.Visible = (inby & 0x40) == 0;
+            }
+        }
+
         private void ValbezaUSBDemoFrm_FormClosed(object sender, FormClosedEventArgs e)
         {
         }
@@ -289,6 +419,30 @@ namespace SyriVex
         private void BTStop_Click(object sender, EventArgs e)
         {
             mciSendString("stop " + this.path + " notify", null, 0, ActiveForm.Handle);
+        }
+
+        private void ValbezaUSBDemoFrm_Load(object sender, EventArgs e)
+        {
+            base.Location = Settings.Default.F1Location;
+            base.Size = Settings.Default.F1Size;
+            base.WindowState = Settings.Default.F1State;
+            if (Settings.Default.KeyMode == 1)
+            {
+                this.radioButtonKeyData.Checked = true;
+            }
+            else if (Settings.Default.KeyMode == 2)
+            {
+                this.radioButtonKeyValue.Checked = true;
+            }
+            else
+            {
+                this.radioButtonKeyCode.Checked = true;
+            }
+        }
+
+        private void BTExit_Click(object sender, EventArgs e)
+        {
+            base.Close();
         }
 
         private void ValbezaUSBDemoFrm_FormClosing(object sender, FormClosingEventArgs e)
@@ -632,6 +786,28 @@ namespace SyriVex
                 this.textBoxStatusVCP.Text = "No COM port selected";
                 this.SetAllInactiveVCP();
             }
+        }
+
+        private void SetAllActiveVCP()
+        {
+            this.buttonOpenCom.Enabled = false;
+            this.comboBoxComPort.Enabled = false;
+            this.buttonCloseCom.Enabled = true;
+            this.buttonSwitchToHid.Enabled = true;
+            this.groupBoxLEDSettingsVCP.Enabled = true;
+            this.groupBoxButtonSettingVCP.Enabled = true;
+            this.groupBoxHIDMode.Enabled = true;
+        }
+
+        private void SetAllInactiveVCP()
+        {
+            this.buttonOpenCom.Enabled = true;
+            this.comboBoxComPort.Enabled = true;
+            this.buttonCloseCom.Enabled = false;
+            this.buttonSwitchToHid.Enabled = false;
+            this.groupBoxLEDSettingsVCP.Enabled = false;
+            this.groupBoxButtonSettingVCP.Enabled = false;
+            this.groupBoxHIDMode.Enabled = false;
         }
     }
 }
