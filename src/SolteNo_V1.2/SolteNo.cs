@@ -29,7 +29,8 @@ namespace SyriVex
 
             string indata = serialPort.ReadExisting();
             System.Threading.Thread.Sleep( 200 );
-            indata += serialPort.ReadExisting();
+            if (serialPort.BytesToRead > 0)
+                indata += serialPort.ReadExisting();
 
             if (lastCom.Equals("AT*P?"))
             {
@@ -446,6 +447,28 @@ namespace SyriVex
                 buttonSwitchToHid.Enabled = true;
             }));
             EndInvoke(asyncResult);
+        }
+
+        /// <summary>
+        /// Under Mono, SerialPort never raises DataReceived: hands the waiting bytes to serialPort_DataReceived, as the event would, while the port is open.
+        /// </summary>
+        private void serialPort_Poll()
+        {
+            try
+            {
+                while (serialPort.IsOpen)
+                {
+                    if (serialPort.BytesToRead > 0)
+                        serialPort_DataReceived(serialPort, null);
+                    System.Threading.Thread.Sleep(50);
+                }
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            catch (System.IO.IOException)
+            {
+            }
         }
         /// <summary>
         /// Handles the KeyPress event of the textBoxLeftLEDBr control.

@@ -754,6 +754,10 @@ namespace SyriVex
                             this.SetAllInactiveVCP();
                             return;
                         }
+                        if (Type.GetType("Mono.Runtime") != null)
+                        {
+                            new Thread(this.serialPort_Poll) { IsBackground = true }.Start();
+                        }
                         if (this.serialPort.IsOpen)
                         {
                             this.textBoxStatusVCP.Text = "Connected";
