@@ -48,7 +48,7 @@ namespace SyriVex.Properties
         }
 
         [UserScopedSetting()]
-        [DefaultSettingValue("700, 790")]
+        [DefaultSettingValue("0, 0")]
         public Size F1Size
         {
             get

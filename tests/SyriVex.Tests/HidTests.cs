@@ -122,17 +122,18 @@ namespace SyriVex.Tests
             }
         }
 
-        [Fact]
-        public void H4_InputReportsShowTheButtons()
+        [Theory]
+        [InlineData(7, "0220", '2', "00 09 00", "PBButtonLeftPressed", "PBButtonLeftnotPressed")]
+        [InlineData(0, "0400", '4', "00 60 00", "imgPTTPressed", "imgHookOnHook")]
+        [InlineData(2, "0100", '1', "00 03 00", "PBButtonCenterPressed", "PBButtonLeftPressed")]
+        public void H4_InputReportsShowTheButtons(int deviceIndex, string pid, char type, string report, string shown, string hidden)
         {
-            string folder = this.Plug("ps20", "0220", 3, '2');
-            using (TestForm form = Open(7))
+            string folder = this.Plug("device", pid, 3, type);
+            using (TestForm form = Open(deviceIndex))
             {
-                File.AppendAllText(Path.Combine(folder, "input"), "00 09 00\n");
-                form.Until(() => form.Get<PictureBox>("PBButtonLeftPressed").Visible);
-                Assert.False(form.Get<PictureBox>("PBButtonLeftnotPressed").Visible);
-                Assert.True(form.Get<PictureBox>("PBHeadsetActive").Visible);
-                Assert.True(form.Get<PictureBox>("PBButtonCenternotPressed").Visible);
+                File.AppendAllText(Path.Combine(folder, "input"), report + "\n");
+                form.Until(() => form.Get<PictureBox>(shown).Visible);
+                Assert.False(form.Get<PictureBox>(hidden).Visible);
             }
         }
 

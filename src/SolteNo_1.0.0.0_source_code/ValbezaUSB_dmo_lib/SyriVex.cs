@@ -423,8 +423,11 @@ namespace SyriVex
 
         private void ValbezaUSBDemoFrm_Load(object sender, EventArgs e)
         {
-            base.Location = Settings.Default.F1Location;
-            base.Size = Settings.Default.F1Size;
+            if (!Settings.Default.F1Size.IsEmpty)
+            {
+                base.Location = Settings.Default.F1Location;
+                base.Size = Settings.Default.F1Size;
+            }
             base.WindowState = Settings.Default.F1State;
             if (Settings.Default.KeyMode == 1)
             {
