@@ -221,7 +221,6 @@ namespace SyriVex
             {
                 deviceKeyboardInp.CloseDevice();
             }
-            this.isPlugged = false;
             this.TBStatus.Text = "disconnected";
             this.buttonOpenHID.Enabled = true;
             this.buttonCloseHID.Enabled = false;
