@@ -132,7 +132,7 @@ namespace SyriVex.Tests
             using (TestForm form = Open(deviceIndex))
             {
                 File.AppendAllText(Path.Combine(folder, "input"), report + "\n");
-                form.Until(() => form.Get<PictureBox>(shown).Visible);
+                TestForm.Until(() => form.Get<PictureBox>(shown).Visible);
                 Assert.False(form.Get<PictureBox>(hidden).Visible);
             }
         }

@@ -42,7 +42,7 @@ namespace SyriVex.Tests
             this.OnKeyPress(new KeyPressEventArgs(keyChar));
         }
 
-        public void Until(Func<bool> condition)
+        public static void Until(Func<bool> condition)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())

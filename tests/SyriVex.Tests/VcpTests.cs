@@ -30,7 +30,7 @@ namespace SyriVex.Tests
         private static TestForm OpenCom()
         {
             TestForm form = OpenCom(VcpPort.Name);
-            form.Until(() => form.Get<TextBox>("textBoxSWVersion").Text == "1.2.0" && form.Get<Button>("buttonCloseCom").Enabled);
+            TestForm.Until(() => form.Get<TextBox>("textBoxSWVersion").Text == "1.2.0" && form.Get<Button>("buttonCloseCom").Enabled);
             return form;
         }
 
@@ -170,7 +170,7 @@ namespace SyriVex.Tests
                 Assert.True(form.Get<Button>("buttonOpenCom").Enabled);
                 Assert.False(form.Get<Button>("buttonCloseCom").Enabled);
                 form.Press("buttonOpenCom");
-                form.Until(() => form.Get<Button>("buttonCloseCom").Enabled);
+                TestForm.Until(() => form.Get<Button>("buttonCloseCom").Enabled);
             }
         }
     }

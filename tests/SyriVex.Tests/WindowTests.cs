@@ -1,4 +1,7 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +28,42 @@ namespace SyriVex.Tests
                 form.Get<ComboBox>("comboBoxDevice").DroppedDown = true;
                 Assert.Equal("PS20 220", form.Get<ComboBox>("comboBoxDevice").Text);
             }
+        }
+
+        [Fact]
+        public void W1_SecondStartIsRefused()
+        {
+            int unnamed = WindowTests.Windows("^$").Length;
+            Process first = WindowTests.Start(), second = null;
+            try
+            {
+                TestForm.Until(() => WindowTests.Windows("^VALBEZA").Length == 1);
+                second = WindowTests.Start();
+                TestForm.Until(() => WindowTests.Windows("^$").Length > unnamed);
+                Assert.Single(WindowTests.Windows("^VALBEZA"));
+            }
+            finally
+            {
+                first.Kill();
+                if (second != null)
+                    second.Kill();
+            }
+        }
+
+        private static Process Start()
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyriVex.exe"));
+            start.UseShellExecute = false;
+            return Process.Start(start);
+        }
+
+        private static string[] Windows(string name)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("xdotool", "search --maxdepth 1 --onlyvisible --name " + name);
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            using (Process xdotool = Process.Start(start))
+                return xdotool.StandardOutput.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 }
