@@ -92,8 +92,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxLeftLedBlue.Checked = false;
                                 leftLedCol[2] = '0';
+                                checkBoxLeftLedBlue.Checked = false;
                             }
                             if ((left & 2) == 2)
                             {
@@ -102,8 +102,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxLeftLedGreen.Checked = false;
                                 leftLedCol[1] = '0';
+                                checkBoxLeftLedGreen.Checked = false;
                             }
                             if ((left & 4) == 4)
                             {
@@ -112,8 +112,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxLeftLedRed.Checked = false;
                                 leftLedCol[0] = '0';
+                                checkBoxLeftLedRed.Checked = false;
                             }
 
                             if ((center & 1) == 1)
@@ -123,8 +123,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxCenterLedBlue.Checked = false;
                                 centerLedCol[2] = '0';
+                                checkBoxCenterLedBlue.Checked = false;
                             }
                             if ((center & 2) == 2)
                             {
@@ -133,8 +133,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxCenterLedGreen.Checked = false;
                                 centerLedCol[1] = '0';
+                                checkBoxCenterLedGreen.Checked = false;
                             }
                             if ((center & 4) == 4)
                             {
@@ -143,8 +143,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxCenterLedRed.Checked = false;
                                 centerLedCol[0] = '0';
+                                checkBoxCenterLedRed.Checked = false;
                             }
 
                             if ((right & 1) == 1)
@@ -154,8 +154,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxRightLedBlue.Checked = false;
                                 rightLedCol[2] = '0';
+                                checkBoxRightLedBlue.Checked = false;
                             }
                             if ((right & 2) == 2)
                             {
@@ -164,8 +164,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxRightLedGreen.Checked = false;
                                 rightLedCol[1] = '0';
+                                checkBoxRightLedGreen.Checked = false;
                             }
                             if ((right & 4) == 4)
                             {
@@ -174,8 +174,8 @@ namespace SyriVex
                             }
                             else
                             {
-                                checkBoxRightLedRed.Checked = false;
                                 rightLedCol[0] = '0';
+                                checkBoxRightLedRed.Checked = false;
                             }
                         }));
                         EndInvoke(asyncResult);
@@ -844,6 +844,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PMOK=1,1");
+                    muteKey = 1;
                 }
             }
         }
@@ -855,6 +856,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PUOK=1,1");
+                    unmuteKey = 1;
                 }
             }
 
@@ -867,6 +869,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PMOK=2,1");
+                    muteKey = 2;
                 }
             }
 
@@ -879,6 +882,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PUOK=2,1");
+                    unmuteKey = 2;
                 }
             }
 
@@ -891,6 +895,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PMOK=3,1");
+                    muteKey = 3;
                 }
             }
 
@@ -903,6 +908,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PUOK=3,1");
+                    unmuteKey = 3;
                 }
             }
 
@@ -915,6 +921,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PMOK=4,1");
+                    muteKey = 4;
                 }
             }
         }
@@ -926,6 +933,7 @@ namespace SyriVex
                 if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
                 {
                     this.sendCommand("AT*PUOK=4,1");
+                    unmuteKey = 4;
                 }
             }
 
@@ -933,7 +941,7 @@ namespace SyriVex
 
         private void radioButtonMuteDeactivated_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
+            if (radioButtonMuteDeactivated.Checked == true && this.serialPort.IsOpen && !lastCom.Equals("AT*P?"))
             {
                 if (muteKey == 1)
                 {

@@ -88,7 +88,8 @@ namespace SyriVex
         {
             UInt32 tmp = 0;
             UInt32 tmp2;
-            tmp = UInt32.Parse(textBox1.Text, System.Globalization.NumberStyles.HexNumber);
+            if (!UInt32.TryParse(textBox1.Text, System.Globalization.NumberStyles.HexNumber, null, out tmp))
+                return;
             UInt32 red = (tmp & 0xFF0000) >> 16;
             UInt32 green = (tmp & 0x00FF00);
             green = green >> 8;

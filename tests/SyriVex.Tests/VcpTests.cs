@@ -86,6 +86,17 @@ namespace SyriVex.Tests
             {
                 Assert.False(form.Get<CheckBox>("checkBoxLeftLedRed").Checked);
                 Assert.True(form.Get<CheckBox>("checkBoxLeftLedGreen").Checked);
+                form.Press("buttonCloseCom");
+                using (TestForm other = OpenCom())
+                {
+                    other.Get<CheckBox>("checkBoxLeftLedRed").Checked = true;
+                    other.Get<CheckBox>("checkBoxLeftLedGreen").Checked = false;
+                }
+                form.Get<TextBox>("textBoxSWVersion").Text = "";
+                form.Press("buttonOpenCom");
+                TestForm.Until(() => form.Get<TextBox>("textBoxSWVersion").Text == "1.2.0");
+                Assert.True(form.Get<CheckBox>("checkBoxLeftLedRed").Checked);
+                Assert.False(form.Get<CheckBox>("checkBoxLeftLedGreen").Checked);
             }
         }
 
@@ -126,6 +137,12 @@ namespace SyriVex.Tests
             using (TestForm form = OpenCom())
             {
                 Assert.True(form.Get<RadioButton>("radioButtonRightUnmute").Checked);
+                form.Get<RadioButton>("radioButtonMuteDeactivated").Checked = true;
+            }
+            using (TestForm form = OpenCom())
+            {
+                Assert.True(form.Get<RadioButton>("radioButtonMuteDeactivated").Checked);
+                form.Get<RadioButton>("radioButtonLeftMute").Checked = true;
                 form.Get<RadioButton>("radioButtonMuteDeactivated").Checked = true;
             }
             using (TestForm form = OpenCom())

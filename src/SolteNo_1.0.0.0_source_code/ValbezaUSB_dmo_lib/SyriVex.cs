@@ -289,6 +289,8 @@ namespace SyriVex
 
         private void setInputreport(HidReport report)
         {
+            if (report.Data.Length < 2)
+                return; // a failed read: the device was closed or unplugged
             byte inby = report.Data[1];
             if ((this.strTyp == "2") || (this.strTyp == "c"))
             {
@@ -453,6 +455,11 @@ namespace SyriVex
             {
                 device.CloseDevice();
                 device.Dispose();
+            }
+            if ((deviceKeyboardInp != null) && deviceKeyboardInp.IsOpen)
+            {
+                deviceKeyboardInp.CloseDevice();
+                deviceKeyboardInp.Dispose();
             }
             Settings.Default.F1State = base.WindowState;
             if (base.WindowState == FormWindowState.Normal)
