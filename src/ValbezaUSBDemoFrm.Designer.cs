@@ -95,8 +95,8 @@ namespace SyriVex
             this.lbLeft = new System.Windows.Forms.Label();
             this.BTExit = new System.Windows.Forms.Button();
             this.GBSysInfo = new System.Windows.Forms.GroupBox();
-            this.lbRevision = new System.Windows.Forms.Label();
-            this.TBRevision = new System.Windows.Forms.TextBox();
+            this.lbReportID = new System.Windows.Forms.Label();
+            this.TBReportID = new System.Windows.Forms.TextBox();
             this.lbProductID = new System.Windows.Forms.Label();
             this.TBProductID = new System.Windows.Forms.TextBox();
             this.lbSerialNumber = new System.Windows.Forms.Label();
@@ -1221,8 +1221,8 @@ namespace SyriVex
             // 
             // GBSysInfo
             // 
-            this.GBSysInfo.Controls.Add(this.lbRevision);
-            this.GBSysInfo.Controls.Add(this.TBRevision);
+            this.GBSysInfo.Controls.Add(this.lbReportID);
+            this.GBSysInfo.Controls.Add(this.TBReportID);
             this.GBSysInfo.Controls.Add(this.lbProductID);
             this.GBSysInfo.Controls.Add(this.TBProductID);
             this.GBSysInfo.Controls.Add(this.lbSerialNumber);
@@ -1240,23 +1240,23 @@ namespace SyriVex
             this.GBSysInfo.TabStop = false;
             this.GBSysInfo.Text = "System Information";
             // 
-            // lbRevision
+            // lbReportID
             // 
-            this.lbRevision.AutoSize = true;
-            this.lbRevision.Location = new System.Drawing.Point(442, 71);
-            this.lbRevision.Name = "lbRevision";
-            this.lbRevision.Size = new System.Drawing.Size(56, 13);
-            this.lbRevision.TabIndex = 16;
-            this.lbRevision.Text = "Report ID:";
+            this.lbReportID.AutoSize = true;
+            this.lbReportID.Location = new System.Drawing.Point(442, 71);
+            this.lbReportID.Name = "lbReportID";
+            this.lbReportID.Size = new System.Drawing.Size(56, 13);
+            this.lbReportID.TabIndex = 16;
+            this.lbReportID.Text = "Report ID:";
             // 
-            // TBRevision
+            // TBReportID
             // 
-            this.TBRevision.Location = new System.Drawing.Point(445, 87);
-            this.TBRevision.Name = "TBRevision";
-            this.TBRevision.ReadOnly = true;
-            this.TBRevision.Size = new System.Drawing.Size(181, 20);
-            this.TBRevision.TabIndex = 15;
-            this.TBRevision.Text = "unknown";
+            this.TBReportID.Location = new System.Drawing.Point(445, 87);
+            this.TBReportID.Name = "TBReportID";
+            this.TBReportID.ReadOnly = true;
+            this.TBReportID.Size = new System.Drawing.Size(181, 20);
+            this.TBReportID.TabIndex = 15;
+            this.TBReportID.Text = "unknown";
             // 
             // lbProductID
             // 
@@ -2857,8 +2857,8 @@ namespace SyriVex
         private System.Windows.Forms.Label lbLeft;
         private System.Windows.Forms.Button BTExit;
         private System.Windows.Forms.GroupBox GBSysInfo;
-        private System.Windows.Forms.Label lbRevision;
-        private System.Windows.Forms.TextBox TBRevision;
+        private System.Windows.Forms.Label lbReportID;
+        private System.Windows.Forms.TextBox TBReportID;
         private System.Windows.Forms.Label lbProductID;
         private System.Windows.Forms.TextBox TBProductID;
         private System.Windows.Forms.Label lbSerialNumber;

@@ -29,8 +29,8 @@ namespace SyriVex
         private bool isPlugged;
         private HidDevice device;
         private HidDevice deviceKeyboardInp;
-        private string Connector;
-        private string Connector2;
+        private string VcpConnector;
+        private string HidConnector;
         private string path;
 
         [System.Runtime.InteropServices.DllImport("winmm.dll")]
@@ -485,7 +485,7 @@ namespace SyriVex
 
         private void comboBoxDevice_DropDown(object sender, EventArgs e)
         {
-            string connector = this.Connector2;
+            string connector = this.HidConnector;
             if (connector != null)
             {
                 this.comboBoxDevice.SelectedIndex = this.comboBoxDevice.Items.IndexOf(connector);
@@ -599,7 +599,7 @@ namespace SyriVex
                 this.TBVendorName.Text = Encoding.Unicode.GetString(numArray).TrimEnd("\0".ToArray<char>());
                 device.ReadProduct(out numArray);
                 this.strDeviceName = Encoding.Unicode.GetString(numArray).TrimEnd("\0".ToArray<char>());
-                this.TBRevision.Text = this.outReportID.ToString();
+                this.TBReportID.Text = this.outReportID.ToString();
                 this.isPlugged = true;
                 if (!this.radioButtonKeyboardDemo.Checked)
                 {
@@ -724,7 +724,7 @@ namespace SyriVex
 
         private void comboBoxComPort_DropDown(object sender, EventArgs e)
         {
-            string connector = this.Connector;
+            string connector = this.VcpConnector;
             this.comboBoxComPort.Items.Clear();
             this.comboBoxComPort.Items.AddRange(SerialPort.GetPortNames());
             if (connector != null)

@@ -59,7 +59,7 @@ namespace SyriVex.Tests
                 Assert.Equal("0x2B2E", form.Get<TextBox>("TBVendorID").Text);
                 Assert.Equal("0x0220", form.Get<TextBox>("TBProductID").Text);
                 Assert.Equal("0123456789ABCDEF27", form.Get<TextBox>("TBSerialNumber").Text);
-                Assert.Equal("0", form.Get<TextBox>("TBRevision").Text);
+                Assert.Equal("0", form.Get<TextBox>("TBReportID").Text);
                 Assert.True(form.Get<RadioButton>("radioButtonStandardDemo").Checked);
                 Assert.True(form.Get<PictureBox>("PBLedLeftOff").Visible);
                 Assert.True(form.Get<PictureBox>("PBButtonLeftnotPressed").Visible);
