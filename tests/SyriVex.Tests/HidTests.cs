@@ -48,7 +48,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H1_OpenHidShowsThePS20()
+        public void OpenHidShowsThePS20()
         {
             this.Plug("ps20", "0220", 3, '2');
             using (TestForm form = Open(7))
@@ -67,7 +67,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H1_NothingPluggedStaysDisconnected()
+        public void NothingPluggedStaysDisconnected()
         {
             this.Plug("ps12", "0100", 3, '1');
             using (TestForm form = Open(7))
@@ -80,7 +80,7 @@ namespace SyriVex.Tests
         [Theory]
         [InlineData(2, "0100", 3, '1', "VALBEZA PS12", "radioButtonStandardDemo", "PBLedLeftDeactivated")]
         [InlineData(0, "0400", 2, '4', "VALBEZA HA11", "radioButtonGamepadDemo", "imgHookOnHook")]
-        public void H1_TheSerialNumberNamesTheLayout(int deviceIndex, string pid, int inputLength, char type, string name, string demo, string picture)
+        public void TheSerialNumberNamesTheLayout(int deviceIndex, string pid, int inputLength, char type, string name, string demo, string picture)
         {
             this.Plug("device", pid, inputLength, type);
             using (TestForm form = Open(deviceIndex))
@@ -92,7 +92,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H2_ClickingTheLedsSwitchesThem()
+        public void ClickingTheLedsSwitchesThem()
         {
             string folder = this.Plug("ps20", "0220", 3, '2');
             using (TestForm form = Open(7))
@@ -108,7 +108,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H3_OptionsSetTheirBits()
+        public void OptionsSetTheirBits()
         {
             string folder = this.Plug("ps20", "0220", 3, '2');
             using (TestForm form = Open(7))
@@ -126,7 +126,7 @@ namespace SyriVex.Tests
         [InlineData(7, "0220", '2', "00 09 00", "PBButtonLeftPressed", "PBButtonLeftnotPressed")]
         [InlineData(0, "0400", '4', "00 60 00", "imgPTTPressed", "imgHookOnHook")]
         [InlineData(2, "0100", '1', "00 03 00", "PBButtonCenterPressed", "PBButtonLeftPressed")]
-        public void H4_InputReportsShowTheButtons(int deviceIndex, string pid, char type, string report, string shown, string hidden)
+        public void InputReportsShowTheButtons(int deviceIndex, string pid, char type, string report, string shown, string hidden)
         {
             string folder = this.Plug("device", pid, 3, type);
             using (TestForm form = Open(deviceIndex))
@@ -138,7 +138,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H5_KeyboardDemoListsKeysAsTheOutputModeSays()
+        public void KeyboardDemoListsKeysAsTheOutputModeSays()
         {
             this.Plug("control", "0220", 3, '2');
             this.Plug("keyboard", "0220", 8, '2');
@@ -157,7 +157,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H6_CloseHid()
+        public void CloseHid()
         {
             this.Plug("ps20", "0220", 3, '2');
             using (TestForm form = Open(7))
@@ -171,7 +171,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void H7_SwitchToVirtualComPort()
+        public void SwitchToVirtualComPort()
         {
             string folder = this.Plug("ps20", "0220", 3, '2');
             using (TestForm form = Open(7))

@@ -35,7 +35,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V1_OpenComShowsTheDevice()
+        public void OpenComShowsTheDevice()
         {
             using (TestForm form = new TestForm())
             {
@@ -63,7 +63,7 @@ namespace SyriVex.Tests
         [Theory]
         [InlineData("", "No COM port selected")]
         [InlineData("/dev/ttyUSB96", "COM port not available")]
-        public void V1_HarmlessMistakes(string portName, string status)
+        public void HarmlessMistakes(string portName, string status)
         {
             using (TestForm form = OpenCom(portName))
             {
@@ -73,7 +73,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V2_LedColours()
+        public void LedColours()
         {
             using (TestForm form = OpenCom())
             {
@@ -101,7 +101,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V3_LedBrightness()
+        public void LedBrightness()
         {
             using (TestForm form = OpenCom())
             {
@@ -114,7 +114,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V4_LedOnKeyPress()
+        public void LedOnKeyPress()
         {
             using (TestForm form = OpenCom())
             {
@@ -128,7 +128,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V5_MuteAndUnmuteKey()
+        public void MuteAndUnmuteKey()
         {
             using (TestForm form = OpenCom())
             {
@@ -152,7 +152,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V6_HidModeAndKeys()
+        public void HidModeAndKeys()
         {
             using (TestForm form = OpenCom())
             {
@@ -168,7 +168,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V7_SwitchToHid()
+        public void SwitchToHid()
         {
             using (TestForm form = OpenCom())
             {
@@ -179,7 +179,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void V7_CloseCom()
+        public void CloseCom()
         {
             using (TestForm form = OpenCom())
             {

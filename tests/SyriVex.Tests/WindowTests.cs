@@ -10,7 +10,7 @@ namespace SyriVex.Tests
     public class WindowTests
     {
         [Fact]
-        public void W1_ExitSavesWhatTheNextStartRestores()
+        public void ExitSavesWhatTheNextStartRestores()
         {
             using (TestForm form = new TestForm())
             {
@@ -31,7 +31,7 @@ namespace SyriVex.Tests
         }
 
         [Fact]
-        public void W1_SecondStartIsRefused()
+        public void SecondStartIsRefused()
         {
             int unnamed = WindowTests.Windows("^$").Length;
             Process first = WindowTests.Start(), second = null;
